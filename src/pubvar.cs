@@ -4,8 +4,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Diagnostics;
 using UnityEngine;
-using UnityEngine.UI;
-using DG.Tweening;
 
 public class pubvar  {
   public const int NumOfBars1 = 6;

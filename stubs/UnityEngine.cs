@@ -12,23 +12,21 @@ namespace UnityEngine {
   }
 
   public struct Color {
-    public float r, g, b, a;
+    private float r, g, b, a;
     public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
   }
 
   public struct Color32 {
-    public byte r, g, b, a;
+    private byte r, g, b, a;
     public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
     public static implicit operator Color(Color32 c) {
       return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
     }
   }
 
+  // Where a draw would go; nothing here reads it back.
   public struct Rect {
-    public float x, y, width, height;
-    public Rect(float x, float y, float width, float height) {
-      this.x = x; this.y = y; this.width = width; this.height = height;
-    }
+    public Rect(float x, float y, float width, float height) { }
   }
 
   public enum TextAnchor { UpperLeft, MiddleLeft, MiddleCenter }

@@ -2,6 +2,7 @@
 // caller gives (127.0.0.1 here), answers every POST with 200 and prints the path and the form
 // fields it got, one line a post. It checks nothing and keeps no accounts.
 using System;
+using System.Collections.Specialized;
 using System.IO;
 using System.Net;
 using System.Threading;
@@ -25,7 +26,7 @@ public class VendorServer {
         HttpListenerContext ctx;
         try {ctx = listener.GetContext();} catch (Exception) {return;}
         string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-        var form = HttpUtility.ParseQueryString(body);
+        NameValueCollection form = HttpUtility.ParseQueryString(body);
         string line = ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath;
         foreach (string key in form.AllKeys) {
           line = line + " " + key + "=" + form[key];

@@ -135,13 +135,13 @@ public class RuleTests : SceneTest {
   public void PathForDocumentsFileFollowsThePlatform() {
     string dataPath = Application.dataPath;
     try {
-      Application.persistentDataPath = "/storage/emulated/0/Android/data/com.pvqc/files";
+      Application.persistentDataPath = "/storage/emulated/0/Android/data/com.example.vocab/files";
       Application.platform = RuntimePlatform.Android;
-      Assert.Equal("/storage/emulated/0/Android/data/com.pvqc/score.png", pv.pathForDocumentsFile("score.png"));
-      Application.persistentDataPath = "/Users/amy/Library/Application Support/pvqc";
+      Assert.Equal("/storage/emulated/0/Android/data/com.example.vocab/score.png", pv.pathForDocumentsFile("score.png"));
+      Application.persistentDataPath = "/Users/amy/Library/Application Support/vocab";
       Application.platform = RuntimePlatform.OSXPlayer;
       Assert.Equal("/Users/amy/Library/Application Support/score.png", pv.pathForDocumentsFile("score.png"));
-      Application.dataPath = "/var/mobile/Applications/ABC/pvqc.app/Data";
+      Application.dataPath = "/var/mobile/Applications/ABC/vocab.app/Data";
       Application.platform = RuntimePlatform.IPhonePlayer;
       Assert.Equal("/var/mobile/Applications/ABC/Documents/score.png", pv.pathForDocumentsFile("score.png"));
     } finally {

@@ -994,7 +994,7 @@ public class pubvar  {
         do {
           j = UnityEngine.Random.Range(1, myint - 1);
           if (pk && mydic.avoiditems[j] != string.Empty) {
-            mydic.xused[j] = true;
+            mydic.xtxused[j] = testnum;
           }
           if (mydic.engword[j].Length < 6||mydic.engword[j]==mydic.engword[j].ToUpper()) {
             mydic.xtxused[j] = testnum;

@@ -116,6 +116,11 @@ public class RuleTests : SceneTest {
     }
 
     pv.initMydic(0);
+    pv.InitMyPick();
+    pubvar.xitem = 0;
+    while (pv.GenItems(true, 3)) { // with pk, a term with another spelling is never drawn
+      Assert.Equal(string.Empty, pubvar.mydic.avoiditems[pubvar.myoptions[0]]);
+    }
   }
 
   [Fact]

@@ -8,10 +8,10 @@ using System.Net.Sockets;
 using UnityEngine;
 using Xunit;
 
-// One test a job of ../shared/jobs.md, each calling pubvar as a scene does.
+// One test a job that the scenes call pubvar for, each calling pubvar as a scene does.
 public class JobTests : SceneTest {
   [Fact]
-  public void Job01_LoadsTheWordListForALevel() {
+  public void LoadsTheWordListForALevel() {
     pv.initMydic(0);
     Assert.Equal(432, pubvar.myint);
     Assert.Equal("spectrum", pubvar.mydic.engword[2]);
@@ -26,7 +26,7 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job02_DrawsTheItemsOfATest() {
+  public void DrawsTheItemsOfATest() {
     pv.initMydic(0);
     pv.InitMyPick();
     pubvar.xitem = 0;
@@ -51,7 +51,7 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job03_EndsATestAndScoresTheTests() {
+  public void EndsATestAndScoresTheTests() {
     pv.InitMyPick();
     pubvar.oxs[0, 2] = 60; pubvar.oxs[1, 2] = 10;
     pubvar.timeRemaining = 150.7f;
@@ -70,7 +70,7 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job04_ShowsTheTestClock() {
+  public void ShowsTheTestClock() {
     pubvar.xEnd = false;
     pubvar.timeRemaining = 1199.6f;
     Assert.Equal("本測驗餘時:19:59", pv.CalTimeStr(new HHFtimer(), 2));
@@ -80,7 +80,7 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job05_MovesOnAfterATest() {
+  public void MovesOnAfterATest() {
     pubvar.toggleTxt = new bool[] {true, true, true, true, true, true, true};
     pubvar.xEnd = true;
     pubvar.MyMsgBox = true;
@@ -94,7 +94,7 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job06_ReviewsTheAnswers() {
+  public void ReviewsTheAnswers() {
     pv.InitMyPick();
     for (int m = 100; m < 200; m++) {
       pubvar.mypick.rightwrong[m] = m != 108;
@@ -122,7 +122,7 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job07_Dialogs() {
+  public void Dialogs() {
     pubvar.myMsg = "Saved.";
     pubvar.MyMsgBox = true;
     GUI.pressed = "返回";
@@ -156,7 +156,7 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job08_ShowsTheStatusLineAndTheName() {
+  public void ShowsTheStatusLineAndTheName() {
     pubvar.myNmFmt = "1";
     pubvar.myEngFirstNm = "Amy"; pubvar.myEngLastNm = "Chen"; pubvar.myUserName = "陳美";
     pubvar.stringOfEmail = "amy@school.example";
@@ -191,7 +191,7 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job09_ReportsLeavingToTheServer() {
+  public void ReportsLeavingToTheServer() {
     string server = "http://127.0.0.1:" + FreePort() + "/";
     HttpListener listener = VendorServer.Start(server);
     try {
@@ -221,13 +221,13 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job10_ChecksAnEmail() {
+  public void ChecksAnEmail() {
     Assert.False(pv.chkEmail("amy.chen@school.example"));
     Assert.True(pv.chkEmail(""));
   }
 
   [Fact]
-  public void Job11_ReformatsADate() {
+  public void ReformatsADate() {
     Assert.Equal("2021/04/17", pv.ChangeDateFormat("2021-04-17", "/"));
     Assert.Equal("2021-04-17", pv.ChangeDateFormat("2021-04-17", "-"));
     Assert.Equal("20210417", pv.ChangeDateFormat("2021-04-17", ""));
@@ -235,13 +235,13 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job12_KeepsAFileBesideTheApp() {
+  public void KeepsAFileBesideTheApp() {
     string folder = Application.dataPath.Substring(0, Application.dataPath.LastIndexOf('/'));
     Assert.Equal(Path.Combine(folder, "score.png"), pv.pathForDocumentsFile("score.png"));
   }
 
   [Fact]
-  public void Job13_FitsTheScreen() {
+  public void FitsTheScreen() {
     pubvar.myScreenW = 1024;
     Screen.height = 600;
     try {
@@ -270,12 +270,12 @@ public class JobTests : SceneTest {
   }
 
   [Fact]
-  public void Job14_TakesTheGraphTitle() {
+  public void TakesTheGraphTitle() {
     Assert.Equal("Physics", pubvar.PVQC_graphTitle("<size=30><color=red>Physics</color></size>"));
   }
 
   [Fact]
-  public void Job15_StopsRemoteControl() {
+  public void StopsRemoteControl() {
     string dir = Directory.CreateTempSubdirectory().FullName;
     string fake = Path.Combine(dir, "TeamViewer");
     File.Copy("/bin/sleep", fake);

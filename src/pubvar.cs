@@ -1046,9 +1046,9 @@ public class pubvar  {
     if (!xEnd) {
       return StrTable[1] + xTimer.timeStr(timeRemaining);
     }
-    int mmyy = (int) oxs[2, ttnum] / 60;
-    int ssii = (int) oxs[2, ttnum] % 60;
-    string xStr = mmyy.ToString("00") + ":" + ssii.ToString("00");
+    int minutes = oxs[2, ttnum] / 60;
+    int seconds = oxs[2, ttnum] % 60;
+    string xStr = minutes.ToString("00") + ":" + seconds.ToString("00");
     return StrTable[2] + xStr;
   }
   //modify inputdate string "yyyy-MM-dd " or "yyyyMMdd " ; def a string ("-" or "/" or "" no change)

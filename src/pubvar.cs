@@ -956,16 +956,15 @@ public class pubvar  {
   private void DecNumRankX(int jj) {
   }
   public static void cal_grphData() {
-    for (int mycsv = 0; mycsv <= 6; mycsv++) {
-      grphScores[mycsv] = 0;
+    for (int testnum = 0; testnum <= NumOfBars1; testnum++) {
+      grphScores[testnum] = 0;
     }
-    for (int mycsv = 1; mycsv <= 6; mycsv++) {
-      if (toggleTxt[mycsv]) {
+    for (int testnum = 1; testnum <= NumOfBars1; testnum++) {
+      if (toggleTxt[testnum]) {
         grphScores[0]++;
         for (int m = 0; m < mypicknum - 1; m++) {
-          int tmp = (mycsv - 1) * (mypicknum - 1) + m;
-          if (mypick.rightwrong[tmp]) {
-            grphScores[mycsv]++;
+          if (mypick.rightwrong[(testnum - 1) * (mypicknum - 1) + m]) {
+            grphScores[testnum]++;
           }
         }
       }
@@ -1036,8 +1035,8 @@ public class pubvar  {
     if (xEnd) {
       oxs[2, tt] = (int)(timeLimit[tt] - timeRemaining);
       if ((oxs[0, tt] + oxs[1, tt]) != (mypicknum - 1)) {
-        int borrowQty = (mypicknum - 1) - (oxs[0, tt] + oxs[1, tt]);
-        oxs[1, tt] += borrowQty;
+        int unanswered = (mypicknum - 1) - (oxs[0, tt] + oxs[1, tt]);
+        oxs[1, tt] += unanswered;
       }
     }
   }
@@ -1337,8 +1336,8 @@ public static int dynamicfontsize(string xStr) {
           xStr = StrTable[43];
         } else {
           bool nextNonEmpty = false; //本來沒找到剩下的測驗，就為false
-          for (int mycsv = testnum + 1; mycsv <= 6; mycsv++) {
-            if (toggleTxt[mycsv]) {
+          for (int nextTest = testnum + 1; nextTest <= 6; nextTest++) {
+            if (toggleTxt[nextTest]) {
                nextNonEmpty = true;
                break;
             }
@@ -1359,16 +1358,16 @@ public static int dynamicfontsize(string xStr) {
   }
 
   public void JmpNxtTstScn (int x, GUIStyle guiStyle2) {
-    int mycsv;
+    int nextTest;
     string[] sceneName = new string[7] {"FinalScoreScene", string.Empty, "t2Scene", "t3Scene", "t4Scene", "t5Scene", "t6Scene"};
     string getTS_name = sceneName[0];
     if (xEnd || MyYesBtn) {
       if (x >= 6) {
         getTS_name = sceneName[0];
       } else {
-        for (mycsv = x + 1; mycsv <= 6; mycsv++) {
-            if (toggleTxt[mycsv]) {
-              getTS_name = sceneName[mycsv];
+        for (nextTest = x + 1; nextTest <= 6; nextTest++) {
+            if (toggleTxt[nextTest]) {
+              getTS_name = sceneName[nextTest];
               break;
             }
         }

@@ -1149,10 +1149,10 @@ public string ChangeDateFormat(string inputDate, string xdef) {
     UnityEngine.GUI.Label(new Rect(30, 30, (baseW * 2f / 3f) - 80f, baseH * 2f / 3f - 120f), myMsg, myWinStyle);
     //                x,y,width,height
   }
-  public IEnumerator LoginOnline(string tmp) {
+  public IEnumerator LoginOnline(string online) {
     WWWForm form = new WWWForm();
     form.AddField("email", stringOfEmail);
-    form.AddField("online", tmp);
+    form.AddField("online", online);
     form.AddField("chknum", checksum.ToString());
     form.AddField("usedDate", myServerDate);
     WWW www3 = new WWW(LogoutURL, form);
@@ -1221,16 +1221,16 @@ public static int dynamicfontsize(string xStr) {
     guiStyle.alignment = TextAnchor.UpperLeft;
     UnityEngine.GUI.Label(new Rect(deltaW + x, y, 250, 36), StrTable[45] + "<color=blue>" + xitem + "</color>" + StrTable[87], guiStyle);
   }
-  public static void rightAndwrong(int x, int y, int testnum, int tmp, GUIStyle guiStyle) {
+  public static void rightAndwrong(int x, int y, int testnum, int slot, GUIStyle guiStyle) {
     string t1 = string.Empty;
     int listfontsize = 36;
-    if (mypick.youranswer[tmp] != null) {
+    if (mypick.youranswer[slot] != null) {
       guiStyle.fontSize = listfontsize;
       guiStyle.wordWrap = true;
       guiStyle.alignment = TextAnchor.UpperLeft;
       guiStyle.richText = true;
       t1 = StrTable[47];
-        if (mypick.rightwrong[tmp]) {
+        if (mypick.rightwrong[slot]) {
           t1 = t1 + "<color=blue>" + StrTable[48];
         } else {
           t1 = t1 + "<color=red>" + StrTable[49];
@@ -1240,19 +1240,19 @@ public static int dynamicfontsize(string xStr) {
           UnityEngine.GUI.Label(new Rect(deltaW + x, y, listfontsize * 5, listfontsize), t1, guiStyle);
           t1 = string.Empty;
           guiStyle.normal.textColor = mycolor6;
-          guiStyle.fontSize = Mathf.Min((dynamicfontsize(mypick.youranswer[tmp])), (dynamicfontsize(xoopt1)));
+          guiStyle.fontSize = Mathf.Min(dynamicfontsize(mypick.youranswer[slot]), dynamicfontsize(xoopt1));
 
           UnityEngine.GUI.Label(new Rect(deltaW + x + guiStyle.fontSize * 2, (y + listfontsize + 10), baseW - (x + 40),
               guiStyle.fontSize),  StrTable[50] + "<color=blue>" + xoopt1 + "</color>",  guiStyle);
           t1 = StrTable[51];
-          if (mypick.rightwrong[tmp]) {
-            t1 = t1 + "<color=blue>" + mypick.youranswer[tmp] + "</color>";
+          if (mypick.rightwrong[slot]) {
+            t1 = t1 + "<color=blue>" + mypick.youranswer[slot] + "</color>";
           } else {
             int mycnt;
             int lenRefTxt = 0;
             int lenAnswer = 0;
             guiStyle.richText = true;
-            string mypickans = mypick.youranswer[tmp];
+            string mypickans = mypick.youranswer[slot];
             string refstr = xoopt1;
             lenRefTxt = refstr.Length;
             lenAnswer = mypickans.Length;
@@ -1294,7 +1294,7 @@ public static int dynamicfontsize(string xStr) {
               if (mycnt < lenRefTxt) {
                 t1 = t1 + mypickans.Substring(mycnt + 1, lenAnswer - mycnt - 1) + "</color>";
               } else {
-                if ((mypickans.Substring(mycnt, 1) == " ")) {
+                if (mypickans.Substring(mycnt, 1) == " ") {
                   t1 = t1 + "<color=red>@" + mypickans.Substring(mycnt + 1, lenAnswer - mycnt - 1) + "</color>";
                 } else {
                   t1 = t1 + "<color=red>" +
@@ -1308,15 +1308,15 @@ public static int dynamicfontsize(string xStr) {
           guiStyle.fontSize = listfontsize;
         } else {
           guiStyle.normal.textColor = mycolor6;
-          t1 = t1 + StrTable[50] + "<color=blue>" + mypick.tx[tmp] + "</color>";
+          t1 = t1 + StrTable[50] + "<color=blue>" + mypick.tx[slot] + "</color>";
           t1 = t1 + ", " + StrTable[51];
-          if (mypick.rightwrong[tmp]) {
-            t1 = t1 + ("<color=blue>");
+          if (mypick.rightwrong[slot]) {
+            t1 = t1 + "<color=blue>";
           } else {
-            t1 = t1 + ("<color=red>");
+            t1 = t1 + "<color=red>";
           }
           UnityEngine.GUI.Label(new Rect(deltaW + x, y, baseW, listfontsize), t1
-              + mypick.youranswer[tmp] + "</color>", guiStyle);
+              + mypick.youranswer[slot] + "</color>", guiStyle);
         }
     }
   }

@@ -1508,8 +1508,7 @@ public Texture2D MakeTex(int width, int height, Color col) {
   public static string PVQC_graphTitle (string org) {
     string s = org;
     int sp = s.IndexOf (">");
-    int len = s.Length;
-    s = s.Substring (sp + 1, len - sp - 1);
+    s = s.Substring (sp + 1, s.Length - sp - 1);
     sp = s.IndexOf (">");
     s = s.Substring (sp + 1, s.Length - sp - 1);
     s = s.Substring (0, s.IndexOf ("<"));
